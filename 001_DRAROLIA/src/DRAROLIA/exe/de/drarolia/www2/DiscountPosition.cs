@@ -1,0 +1,78 @@
+using System.Xml.Serialization;
+
+namespace DRAROLIA.exe.de.drarolia.www2 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.drarolia.de/vxs")]
+    public class DiscountPosition {
+        
+        private fieldInteger draroLiaProcessIdField;
+        
+        private fieldString repairTypeField;
+        
+        private fieldString descriptionField;
+        
+        private fieldDecimal baseValueField;
+        
+        private fieldDecimal correctionPercentageField;
+        
+        private fieldDecimal correctionValueField;
+        
+        public fieldInteger DRAROLIAProcessId {
+            get {
+                return this.draroLiaProcessIdField;
+            }
+            set {
+                this.draroLiaProcessIdField = value;
+            }
+        }
+        
+        public fieldString RepairType {
+            get {
+                return this.repairTypeField;
+            }
+            set {
+                this.repairTypeField = value;
+            }
+        }
+        
+        public fieldString Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        public fieldDecimal BaseValue {
+            get {
+                return this.baseValueField;
+            }
+            set {
+                this.baseValueField = value;
+            }
+        }
+        
+        public fieldDecimal CorrectionPercentage {
+            get {
+                return this.correctionPercentageField;
+            }
+            set {
+                this.correctionPercentageField = value;
+            }
+        }
+        
+        public fieldDecimal CorrectionValue {
+            get {
+                return this.correctionValueField;
+            }
+            set {
+                this.correctionValueField = value;
+            }
+        }
+    }
+}

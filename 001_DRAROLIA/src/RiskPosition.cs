@@ -1,0 +1,120 @@
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.drarolia.de/vxs")]
+public class RiskPosition {
+    
+    private fieldInteger draroLiaProcessIdField;
+    
+    private fieldString descriptionField;
+    
+    private fieldDecimal valueTotalField;
+    
+    private fieldBoolean manualPositionField;
+    
+    private fieldBoolean manualAmountField;
+    
+    private fieldBoolean manualPriceField;
+    
+    private fieldInteger requiredByProcessIdField;
+    
+    private fieldBoolean isSpecificField;
+    
+    private IncludedPosition[] includedPositionsField;
+    
+    private fieldBoolean extendedField;
+    
+    public fieldInteger DRAROLIAProcessId {
+        get {
+            return this.draroLiaProcessIdField;
+        }
+        set {
+            this.draroLiaProcessIdField = value;
+        }
+    }
+    
+    public fieldString Description {
+        get {
+            return this.descriptionField;
+        }
+        set {
+            this.descriptionField = value;
+        }
+    }
+    
+    public fieldDecimal ValueTotal {
+        get {
+            return this.valueTotalField;
+        }
+        set {
+            this.valueTotalField = value;
+        }
+    }
+    
+    public fieldBoolean ManualPosition {
+        get {
+            return this.manualPositionField;
+        }
+        set {
+            this.manualPositionField = value;
+        }
+    }
+    
+    public fieldBoolean ManualAmount {
+        get {
+            return this.manualAmountField;
+        }
+        set {
+            this.manualAmountField = value;
+        }
+    }
+    
+    public fieldBoolean ManualPrice {
+        get {
+            return this.manualPriceField;
+        }
+        set {
+            this.manualPriceField = value;
+        }
+    }
+    
+    public fieldInteger RequiredByProcessId {
+        get {
+            return this.requiredByProcessIdField;
+        }
+        set {
+            this.requiredByProcessIdField = value;
+        }
+    }
+    
+    public fieldBoolean IsSpecific {
+        get {
+            return this.isSpecificField;
+        }
+        set {
+            this.isSpecificField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlArrayItemAttribute("IncludedPosition", IsNullable=false)]
+    public IncludedPosition[] IncludedPositions {
+        get {
+            return this.includedPositionsField;
+        }
+        set {
+            this.includedPositionsField = value;
+        }
+    }
+    
+    public fieldBoolean Extended {
+        get {
+            return this.extendedField;
+        }
+        set {
+            this.extendedField = value;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.drarolia.de/vxs")]
+public class calcPosReference {
+    
+    private fieldInteger draroLiaProcessIdField;
+    
+    private fieldString repairTypeField;
+    
+    public fieldInteger DRAROLIAProcessId {
+        get {
+            return this.draroLiaProcessIdField;
+        }
+        set {
+            this.draroLiaProcessIdField = value;
+        }
+    }
+    
+    public fieldString RepairType {
+        get {
+            return this.repairTypeField;
+        }
+        set {
+            this.repairTypeField = value;
+        }
+    }
+}
