@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace DRAROLIA.exe.de.drarolia.www2
+namespace DRAROLIA.exe.de.drarolia.www
 {
     [Serializable]
     [XmlType(AnonymousType = true, Namespace = "http://www.drarolia.de/vxs")]

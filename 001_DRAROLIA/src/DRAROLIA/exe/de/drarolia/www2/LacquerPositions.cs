@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace DRAROLIA.exe.de.drarolia.www2 {
+namespace DRAROLIA.exe.de.drarolia.www {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
     [System.SerializableAttribute()]

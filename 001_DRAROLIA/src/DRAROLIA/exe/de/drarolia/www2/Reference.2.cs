@@ -1,4 +1,4 @@
-namespace DRAROLIA.exe.de.drarolia.www2 {
+namespace DRAROLIA.exe.de.drarolia.www {
     using System.Xml.Serialization;
     using System;
     
