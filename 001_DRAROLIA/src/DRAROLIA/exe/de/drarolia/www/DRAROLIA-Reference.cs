@@ -303,7 +303,7 @@ namespace DRAROLIA.exe.de.drarolia.www {
         
         private fieldInteger draroLiaProcessIdField;
         
-        private MaintenancePosition[][] maintenancePositionsField;
+        private MaintenancePosition[] maintenancePositionsField;
         
         /// <remarks/>
         public fieldString Description {
@@ -327,7 +327,7 @@ namespace DRAROLIA.exe.de.drarolia.www {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("MaintenancePosition", typeof(MaintenancePosition), IsNullable=false)]
-        public MaintenancePosition[][] MaintenancePositions {
+        public MaintenancePosition[] MaintenancePositions {
             get {
                 return this.maintenancePositionsField;
             }

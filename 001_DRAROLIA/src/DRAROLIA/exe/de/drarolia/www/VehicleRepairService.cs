@@ -32,7 +32,7 @@ namespace DRAROLIA.exe.de.drarolia.www {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(createContract106))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(getValidDRAROLIAProcesses))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(abstractRequest))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(calculationWage[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CalculationWage[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Axle[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(UpperBody[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ValueInfluencingFactor[]))]
