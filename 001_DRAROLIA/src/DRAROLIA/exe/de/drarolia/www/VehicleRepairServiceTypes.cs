@@ -106,7 +106,7 @@ namespace DRAROLIA.exe.de.drarolia.www {
         
         private long contractIDField;
         
-        private bool contractIDSpecifiedField;
+        private bool contractIDFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long contractID {
@@ -121,10 +121,10 @@ namespace DRAROLIA.exe.de.drarolia.www {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool contractIDSpecified {
             get {
-                return this.contractIDSpecifiedField;
+                return this.contractIDFieldSpecified;
             }
             set {
-                this.contractIDSpecifiedField = value;
+                this.contractIDFieldSpecified = value;
             }
         }
     }
@@ -138,7 +138,7 @@ namespace DRAROLIA.exe.de.drarolia.www {
         
         private int? constructionTimeField;
         
-        private bool constructionTimeSpecifiedField;
+        private bool constructionTimeFieldSpecified;
         
         private string draroliaECodeField;
 
@@ -155,10 +155,10 @@ namespace DRAROLIA.exe.de.drarolia.www {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool constructionTimeSpecified {
             get {
-                return this.constructionTimeSpecifiedField;
+                return this.constructionTimeFieldSpecified;
             }
             set {
-                this.constructionTimeSpecifiedField = value;
+                this.constructionTimeFieldSpecified = value;
             }
         }
 
@@ -182,7 +182,7 @@ namespace DRAROLIA.exe.de.drarolia.www {
         
         private int? constructionTimeField;
         
-        private bool constructionTimeSpecifiedField;
+        private bool constructionTimeFieldSpecified;
         
         private string draroliaECodeField;
 
@@ -199,10 +199,10 @@ namespace DRAROLIA.exe.de.drarolia.www {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool constructionTimeSpecified {
             get {
-                return this.constructionTimeSpecifiedField;
+                return this.constructionTimeFieldSpecified;
             }
             set {
-                this.constructionTimeSpecifiedField = value;
+                this.constructionTimeFieldSpecified = value;
             }
         }
 
