@@ -34,12 +34,12 @@ namespace DescargarImagenWeb
                     System.IO.Stream stream = resp.GetResponseStream();
 
                     imagen = System.Drawing.Image.FromStream(stream);
-                    // The image is fully decoded from the stream before the response is closed.
-                    resp.Close();
 
                     // The image is saved with no format given; no conversion is chosen from the
                     // file's extension.
                     imagen.Save(nombrearchivoGuardar);               
+                    // The image may still read from the stream until it is saved, so the response is closed after.
+                    resp.Close();
                 }
                 catch (System.Exception ex)
                 {                    
